@@ -220,7 +220,7 @@ namespace CreateHeader4ch
                 txtLong2.Text = txts[7];
                 txtLong3.Text = txts[8];
 
-                txt = sr.ReadToEnd();
+                txt = sr.ReadToEnd().TrimEnd('\r', '\n');
                 txts = txt.Split(',');
                 txtSampleEL.Text = txts[8];
 
