@@ -68,7 +68,7 @@ namespace CreateHeader.Tests
             typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
         }
 
-        static IEnumerable<Control> All(Control parent)
+        public static IEnumerable<Control> All(Control parent)
         {
             foreach (Control child in parent.Controls)
             {

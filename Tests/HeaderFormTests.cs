@@ -305,7 +305,7 @@ namespace CreateHeader.Tests
             try
             {
                 Assert.That(Answer(() => ((Button)Find(again, "btnRead")).PerformClick(), path), Is.Empty);
-                foreach (Control field in Fields(form))
+                foreach (Control field in All(form).Where(c => c is TextBox || c is ComboBox))
                 {
                     Assert.That(Find(again, field.Name).Text, Is.EqualTo(field.Text), field.Name);
                 }
@@ -313,21 +313,6 @@ namespace CreateHeader.Tests
             finally
             {
                 again.Dispose();
-            }
-        }
-
-        static IEnumerable<Control> Fields(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                if (child is TextBox || child is ComboBox)
-                {
-                    yield return child;
-                }
-                foreach (Control field in Fields(child))
-                {
-                    yield return field;
-                }
             }
         }
 
