@@ -250,7 +250,7 @@ namespace CreateHeader8ch
                 txtLong2.Text = strCols[7];
                 txtLong3.Text = strCols[8];
                 //その他の情報
-                strLine = sr.ReadToEnd().TrimEnd('\r', '\n');//複数行とっちゃう
+                strLine = sr.ReadToEnd().TrimEnd('\r', '\n');//残りを最後の改行なしで読む
                 // Column map: 0-3 for ch1 (model, EL, A, B), 4-7 for ch2, 8 for sampler EL, 9-12
                 // for ch3 with flag 13, 14-17 for ch4 with flag 18, and 19-20 for HQ a and b.
                 strCols = strLine.Split(',');
