@@ -33,7 +33,8 @@ namespace CreateHeader.Tests
                         {
                             // Mono's file dialog: the file name box is its only editable combo box.
                             All(dialog).OfType<ComboBox>().Single(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = answer;
-                            ((Button)dialog.AcceptButton).PerformClick();
+                            // Clicked after this tick, so that a dialog it opens in turn is answered too.
+                            dialog.BeginInvoke((Action)((Button)dialog.AcceptButton).PerformClick);
                             continue;
                         }
                         shown.Add(text == null ? "file dialog" : (string)text.GetValue(dialog));

@@ -122,9 +122,13 @@ namespace CreateHeader.Tests
         {
             Assert.That(Answer(() => Click("btnSave"), "OK"), Is.EqualTo(new[] { "作成者氏名を設定して下さい" }));
             Assert.That(form.ActiveControl.Name, Is.EqualTo("txtCreateName"));
+            Set("txtCreateName", "山田,太郎");
+            Assert.That(Answer(() => Click("btnSave"), "OK"), Is.EqualTo(new[] { "作成者氏名にカンマ（,）は使用できません" }));
 
             Set("txtCreateName", "山田", "txtKyokuName", "局", "txtJimushoName", "所", "txtRiverName", "川", "txtLandName", "地", "txtStructureList", "堰", "txtLati1", "北緯");
             Assert.That(Answer(() => Click("btnSave"), "OK"), Is.EqualTo(new[] { "緯度値を入力して下さい" }));
+            Set("txtLati1", "1,000");
+            Assert.That(Answer(() => Click("btnSave"), "OK"), Is.EqualTo(new[] { "緯度にカンマ（,）は使用できません" }));
 
             ReadFile(Version1000);
             FillUnitCount(form);
@@ -132,8 +136,20 @@ namespace CreateHeader.Tests
             Assert.That(Answer(() => Click("btnSave"), "OK"), Is.EqualTo(new[] { "ch3に接続されている機器の型番を設定して下さい" }));
 
             Set("txtModel3", "HP-3");
+            if (channels > 4)
+            {
+                Set("txtA6", "1,5");
+                Assert.That(Answer(() => Click("btnSave"), "OK"), Is.EqualTo(new[] { "ch6に接続されている機器の校正係数Aにカンマ（,）は使用できません" }));
+                Set("txtA6", "");
+            }
             Assert.That(Answer(() => Click("btnSave"), "Cancel"), Is.EqualTo(new[] { "ヘッダーファイルを保存します" }));
             Assert.That(Directory.GetFiles(folder), Has.Length.EqualTo(1));
+
+            string locked = Path.Combine(folder, "Header.csv");
+            using (new FileStream(locked, FileMode.Create, FileAccess.Write, FileShare.None))
+            {
+                Assert.That(Answer(() => Click("btnSave"), "OK", locked, "OK", "OK").Last(), Is.EqualTo("ヘッダーファイルの保存に失敗しました。"));
+            }
         }
 
         [Test]
@@ -156,6 +172,11 @@ namespace CreateHeader.Tests
             AssertChannel(3, 5, "CM-3", "8", "9", "10");
             AssertChannel(4, 7, "OT-4", "11", "12", "13");
             AssertUnitCount2(form, shown);
+            ReadFile(Version1000);
+            for (int no = 5; no <= channels; no++)
+            {
+                AssertChannel(no, -1, "", "", "", "");
+            }
 
             Assert.That(ReadFile("2.1.0.0\r\n2020/01/01 00:00;00\r\n山田太郎,近畿地方整備局\r\n", "OK"), Is.EqualTo(new[] { "ヘッダーファイルVer2.1.0.0の読み込みに失敗しました。" }));
         }
@@ -191,6 +212,10 @@ namespace CreateHeader.Tests
             Combo(form, channels).SelectedIndex = 1;
             Assert.That(Hover("txtA" + channels), Is.EqualTo(new[] { "ch" + channels + "に接続されている水位計の校正係数Aを入力して下さい", "校正式　水位＝A×V＋B" }));
             Assert.That(Hover("txtModel" + channels), Is.EqualTo(new[] { "ch" + channels + "に接続されている機器の型番を入力して下さい", "" }));
+
+            // A read that fails leaves the channel types unset.
+            ReadFile("2.1.0.0\r\n2020/01/01 00:00:00\r\n", "OK");
+            Assert.That(Hover("txtEL1"), Is.EqualTo(new[] { "", "" }));
         }
 
         [Test]

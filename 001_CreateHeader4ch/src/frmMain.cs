@@ -78,7 +78,14 @@ namespace CreateHeader4ch
                 sfd.FileName = "Header.csv";
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    saveHeaderFile(sfd.FileName);
+                    try
+                    {
+                        saveHeaderFile(sfd.FileName);
+                    }
+                    catch
+                    {
+                        CMessageBox.Show(this, "ヘッダーファイルの保存に失敗しました。", SysName, MessageBoxButtons.OK);
+                    }
                 }
             }
 
@@ -107,7 +114,7 @@ namespace CreateHeader4ch
                 sw.WriteLine("2.1.0.0");
                 // Second line is the save time. Every reader skips it without parsing it, so its
                 // format does not affect loading.
-                sw.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm;ss"));
+                sw.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
 
                 sb = new StringBuilder();
                 sb.Append(txtCreateName.Text).Append(",");
@@ -163,34 +170,47 @@ namespace CreateHeader4ch
         {
            
 
-            // The form is cleared before the version is checked. A file with an unknown version
-            // line therefore leaves an empty form with no message.
-            txtClear();
+            // The form is cleared only once the version is known. A file that cannot be opened or
+            // has an unknown version line leaves the form as it was and shows a message.
             string ver="";
-            using (StreamReader sr = new StreamReader(filePath, Encoding.GetEncoding("Shift_JIS")))
+            try
             {
+                using (StreamReader sr = new StreamReader(filePath, Encoding.GetEncoding("Shift_JIS")))
+                {
 
-                ver = sr.ReadLine();
-                // Skips the timestamp line.
-                sr.ReadLine();
-                
-                if (ver == "1.0.0.0")
-                {
-                    //ヘッダーファイルバージョン1.0.0.0
-                    headReadVr1000(sr);
+                    ver = sr.ReadLine();
+                    // Skips the timestamp line.
+                    sr.ReadLine();
+                    
+                    if (ver == "1.0.0.0")
+                    {
+                        //ヘッダーファイルバージョン1.0.0.0
+                        txtClear();
+                        headReadVr1000(sr);
+                    }
+                    else if (ver == "2.0.0.0")
+                    {
+                        //ヘッダーファイルバージョン2.0.0.0
+                        txtClear();
+                        headReadVr2000(sr);
+                    }
+                    else if (ver == "2.1.0.0")
+                    {
+                        //ヘッダーファイルバージョン2.1.0.0
+                        txtClear();
+                        headReadVr2100(sr);
+                    }
+                    else
+                    {
+                        CMessageBox.Show(this, "対応していないバージョンのヘッダーファイルです。", SysName, MessageBoxButtons.OK);
+                    }
+                    sr.Close();
+                   
                 }
-                else if (ver == "2.0.0.0")
-                {
-                    //ヘッダーファイルバージョン2.0.0.0
-                    headReadVr2000(sr);
-                }
-                else if (ver == "2.1.0.0")
-                {
-                    //ヘッダーファイルバージョン2.1.0.0
-                    headReadVr2100(sr);
-                }
-                sr.Close();
-               
+            }
+            catch
+            {
+                CMessageBox.Show(this, "ヘッダーファイルの読み込みに失敗しました。", SysName, MessageBoxButtons.OK);
             }
         }
 
@@ -507,7 +527,7 @@ namespace CreateHeader4ch
                 txt.SelectAll();
                 bl = true;
             }
-            return bl;
+            return bl || hasComma(txt, strMsg);
         }
 
         private bool isNumeric(TextBox txt, string strMsg)
@@ -519,6 +539,20 @@ namespace CreateHeader4ch
             if (!float.TryParse(txt.Text, out num))
             {
                 CMessageBox.Show(this, strMsg + "値を入力して下さい", SysName, MessageBoxButtons.OK);
+                txt.Focus();
+                txt.SelectAll();
+                bl = true;
+            }
+            return bl || hasComma(txt, strMsg);
+        }
+
+        private bool hasComma(TextBox txt, string strMsg)
+        {
+            bool bl = false;
+            // The file is comma-separated, so a comma would split the field when it is read back.
+            if (txt.Text.Contains(","))
+            {
+                CMessageBox.Show(this, strMsg + "にカンマ（,）は使用できません", SysName, MessageBoxButtons.OK);
                 txt.Focus();
                 txt.SelectAll();
                 bl = true;
@@ -661,7 +695,8 @@ namespace CreateHeader4ch
                 }
                 else if (s.IndexOf(targetName) >= 0)
                 {
-                    errMsg = System.Configuration.ConfigurationManager.AppSettings[targetName+"_"+type];
+                    // A channel whose type is unset, as after a failed read, has no such key.
+                    errMsg = System.Configuration.ConfigurationManager.AppSettings[targetName+"_"+type] ?? "";
                     errMsg = errMsg.Replace("$no$", no);
                     errMsg3 = System.Configuration.ConfigurationManager.AppSettings["AB_" + type];
                 }

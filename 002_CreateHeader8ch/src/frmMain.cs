@@ -97,7 +97,14 @@ namespace CreateHeader8ch
                 sfd.FileName = "Header.csv";
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
-                    saveHeaderFile(sfd.FileName);
+                    try
+                    {
+                        saveHeaderFile(sfd.FileName);
+                    }
+                    catch
+                    {
+                        CMessageBox.Show(this, "ヘッダーファイルの保存に失敗しました。", SysName, MessageBoxButtons.OK);
+                    }
                 }
             }
         }
@@ -130,7 +137,7 @@ namespace CreateHeader8ch
                 sw.WriteLine("2.1.0.0");
 
                 // Only written for reference; readFile skips this line.
-                sw.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm;ss"));
+                sw.WriteLine(DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss"));
                 strbld = new StringBuilder();
                 strbld.Append(txtCreateName.Text).Append(",");
                 strbld.Append(txtKyokuName.Text).Append(",");
@@ -196,33 +203,46 @@ namespace CreateHeader8ch
         /// </summary>
         private void readFile(string filePath)
         {
-            txtClear();
-
             // The reader assumes this layout. Line 1 is the version tag, line 2 the save time,
             // then the creator line, the site line and the settings line. The last two lines hold
             // channels 1-4 and 5-8, five fields per channel.
             string strLine = "";
-            //ファイルを開く
-            using (StreamReader sr = new StreamReader(filePath, System.Text.Encoding.GetEncoding("Shift_JIS")))
+            try
             {
-                //1行バージョン読み込み
-                strLine = sr.ReadLine();
-                // Skips the save-time line, which no reader uses. Any version tag other than the
-                // three below leaves the form cleared and shows no message.
-                sr.ReadLine();
-                if (strLine == "1.0.0.0")
+                //ファイルを開く
+                using (StreamReader sr = new StreamReader(filePath, System.Text.Encoding.GetEncoding("Shift_JIS")))
                 {
-                    headReadVr1000(sr);
+                    //1行バージョン読み込み
+                    strLine = sr.ReadLine();
+                    // Skips the save-time line, which no reader uses. The form is cleared only for
+                    // the three versions below; any other tag leaves it as it was and shows a message.
+                    sr.ReadLine();
+                    if (strLine == "1.0.0.0")
+                    {
+                        txtClear();
+                        headReadVr1000(sr);
+                    }
+                    else if (strLine == "2.0.0.0")
+                    {
+                        txtClear();
+                        headReadVr2000(sr);
+                    }
+                    else if (strLine == "2.1.0.0")
+                    {
+                        txtClear();
+                        headReadVr2100(sr);
+                    }
+                    else
+                    {
+                        CMessageBox.Show(this, "対応していないバージョンのヘッダーファイルです。", SysName, MessageBoxButtons.OK);
+                    }
+                    sr.Close();
                 }
-                else if (strLine == "2.0.0.0")
-                {
-                    headReadVr2000(sr);
-                }
-                else if (strLine == "2.1.0.0")
-                {
-                    headReadVr2100(sr);
-                }
-                sr.Close();
+            }
+            catch
+            {
+                // A file that cannot be opened, such as one locked by another program, or a folder.
+                CMessageBox.Show(this, "ヘッダーファイルの読み込みに失敗しました。", SysName, MessageBoxButtons.OK);
             }
         }
         private void headReadVr1000(StreamReader sr)
@@ -471,13 +491,21 @@ namespace CreateHeader8ch
             if (isNumeric(txtSampleEL, "サンプラーの設置標高")) return false;
             if (isNumeric(txtUnit, "ユニット数")) return false;
 
-            // Only channels 1-4 are checked here; channels 5-8 are saved as typed.
+            // Only channels 1-4 must be filled in; channels 5-8 are saved as typed, but without
+            // commas.
             for (no = 1; no <= 4; no++)
             {
                 if (isBlank((TextBox)grpUnit1.Controls["txtModel" + no.ToString()], "ch" + no.ToString() + "に接続されている機器の型番")) return false;
                 if (isNumeric((TextBox)grpUnit1.Controls["txtEL" + no.ToString()], "ch" + no.ToString() + "に接続されている機器の設置標高")) return false;
                 if (isNumeric((TextBox)grpUnit1.Controls["txtA" + no.ToString()], "ch" + no.ToString() + "に接続されている機器の校正係数A")) return false;
                 if (isNumeric((TextBox)grpUnit1.Controls["txtB" + no.ToString()], "ch" + no.ToString() + "に接続されている機器の校正係数B")) return false;
+            }
+            for (no = 5; no <= 8; no++)
+            {
+                if (hasComma((TextBox)grpUnit2.Controls["txtModel" + no.ToString()], "ch" + no.ToString() + "に接続されている機器の型番")) return false;
+                if (hasComma((TextBox)grpUnit2.Controls["txtEL" + no.ToString()], "ch" + no.ToString() + "に接続されている機器の設置標高")) return false;
+                if (hasComma((TextBox)grpUnit2.Controls["txtA" + no.ToString()], "ch" + no.ToString() + "に接続されている機器の校正係数A")) return false;
+                if (hasComma((TextBox)grpUnit2.Controls["txtB" + no.ToString()], "ch" + no.ToString() + "に接続されている機器の校正係数B")) return false;
             }
 
             return true;
@@ -487,8 +515,8 @@ namespace CreateHeader8ch
         /// </summary>
         private bool isBlank(TextBox txt, string strMsg)
         {
-            // Returns true when the field is blank, so callers stop on true. Whitespace-only text
-            // counts as blank.
+            // Returns true when the field is blank or holds a comma, so callers stop on true.
+            // Whitespace-only text counts as blank.
             bool rtn = false;
             if (txt.Text.Trim() == "")
             {
@@ -497,21 +525,37 @@ namespace CreateHeader8ch
                 txt.SelectAll();
                 rtn = true;
             }
-            return rtn;
+            return rtn || hasComma(txt, strMsg);
         }
         /// <summary>
         /// 数字かチェック
         /// </summary>
         private bool isNumeric(TextBox txt, string strMsg)
         {
-            // Returns true when the text is not a number, so callers stop on true. Parsing uses
-            // the current culture, and an empty field fails.
+            // Returns true when the text is not a number or holds a comma, so callers stop on
+            // true. Parsing uses the current culture, and an empty field fails.
             bool rtn = false;
             float f = 0;
 
             if (!float.TryParse(txt.Text, out f))
             {
                 CMessageBox.Show(this, strMsg + "値を入力して下さい", SysName, MessageBoxButtons.OK);
+                txt.Focus();
+                txt.SelectAll();
+                rtn = true;
+            }
+            return rtn || hasComma(txt, strMsg);
+        }
+        /// <summary>
+        /// カンマのチェック
+        /// </summary>
+        private bool hasComma(TextBox txt, string strMsg)
+        {
+            // The file is comma-separated, so a comma would split the field when it is read back.
+            bool rtn = false;
+            if (txt.Text.Contains(","))
+            {
+                CMessageBox.Show(this, strMsg + "にカンマ（,）は使用できません", SysName, MessageBoxButtons.OK);
                 txt.Focus();
                 txt.SelectAll();
                 rtn = true;
@@ -649,7 +693,8 @@ namespace CreateHeader8ch
                 }
                 else if (key.IndexOf(ctname) >= 0)
                 {
-                    strMsg = System.Configuration.ConfigurationManager.AppSettings[ctname + "_" + cmbVal];
+                    // A channel whose type is unset, as after a failed read, has no such key.
+                    strMsg = System.Configuration.ConfigurationManager.AppSettings[ctname + "_" + cmbVal] ?? "";
                     strMsg = strMsg.Replace("$no$", unitName);
                     strMsg2 = System.Configuration.ConfigurationManager.AppSettings["AB_" + cmbVal];
                 }
@@ -687,8 +732,6 @@ namespace CreateHeader8ch
             txtHQ_b.Text = "";
             txtSampleEL.Text = "";
             txtUnit.Text = "";
-            // Only channels 1-4 are reset here. The version readers overwrite channels 5-8 for 2.x
-            // files.
             for (no = 1; no <= 4; no++)
             {
                 ((ComboBox)grpUnit1.Controls["cmbType" + no.ToString()]).SelectedIndex = -1;
@@ -697,6 +740,15 @@ namespace CreateHeader8ch
                 grpUnit1.Controls["txtEL" + no.ToString()].Text = "";
                 grpUnit1.Controls["txtA" + no.ToString()].Text = "";
                 grpUnit1.Controls["txtB" + no.ToString()].Text = "";
+            }
+            for (no = 5; no <= 8; no++)
+            {
+                ((ComboBox)grpUnit2.Controls["cmbType" + no.ToString()]).SelectedIndex = -1;
+                ((ComboBox)grpUnit2.Controls["cmbType" + no.ToString()]).Text = "";
+                grpUnit2.Controls["txtModel" + no.ToString()].Text = "";
+                grpUnit2.Controls["txtEL" + no.ToString()].Text = "";
+                grpUnit2.Controls["txtA" + no.ToString()].Text = "";
+                grpUnit2.Controls["txtB" + no.ToString()].Text = "";
             }
 
         }
