@@ -42,7 +42,7 @@ namespace CreateHeader4ch
         }
         private void btnRead_Click(object sender, EventArgs e)
         {
-            oepnFile();
+            openFile();
         }
         private void frmMain_DragDrop(object sender, DragEventArgs e)
         {
@@ -90,7 +90,7 @@ namespace CreateHeader4ch
             }
 
         }
-        private void oepnFile()
+        private void openFile()
         {
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Title = "ヘッダーファイルを開く";
@@ -573,7 +573,7 @@ namespace CreateHeader4ch
                         saveFile();
                         break;
                     case Keys.O:
-                        oepnFile();
+                        openFile();
                         break;
                     case Keys.P:
                         break;

@@ -56,7 +56,7 @@ namespace CreateHeader8ch
         }
         private void btnRead_Click(object sender, EventArgs e)
         {
-            oepnFile();
+            openFile();
         }
         /// <summary>
         /// D&Dでファイル読み込み
@@ -111,7 +111,7 @@ namespace CreateHeader8ch
         /// <summary>
         /// ヘッダーファイル読み込みのダイアログ表示
         /// </summary>
-        private void oepnFile()
+        private void openFile()
         {
             var ofd = new OpenFileDialog();
             ofd.Title = "ヘッダーファイルを開く";
@@ -578,7 +578,7 @@ namespace CreateHeader8ch
                         saveFile();
                         break;
                     case Keys.O:
-                        oepnFile();
+                        openFile();
                         break;
                     case Keys.Q:
                         closePrg();
