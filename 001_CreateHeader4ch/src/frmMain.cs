@@ -678,7 +678,6 @@ namespace CreateHeader4ch
             string type = "";
             string errMsg = "";
             string errMsg2 = "";
-            string errMsg3 = "";
 
             type = ((ComboBox)grpUnit1.Controls["cmbType" + no]).SelectedIndex.ToString();
 
@@ -698,11 +697,11 @@ namespace CreateHeader4ch
                     // A channel whose type is unset, as after a failed read, has no such key.
                     errMsg = System.Configuration.ConfigurationManager.AppSettings[targetName+"_"+type] ?? "";
                     errMsg = errMsg.Replace("$no$", no);
-                    errMsg3 = System.Configuration.ConfigurationManager.AppSettings["AB_" + type];
+                    errMsg2 = System.Configuration.ConfigurationManager.AppSettings["AB_" + type];
                 }
             }
             lblErrMsg.Text = errMsg;
-            lblErrMsg2.Text = errMsg3;
+            lblErrMsg2.Text = errMsg2;
 
         }
 
@@ -725,8 +724,8 @@ namespace CreateHeader4ch
             i = 1;
             for (; i <= 3; i++)
             {
-                ((TextBox)groupBox2.Controls["txtLati" + i.ToString()]).Text = "";
-                ((TextBox)groupBox2.Controls["txtLong" + i.ToString()]).Text = "";
+                groupBox2.Controls["txtLati" + i.ToString()].Text = "";
+                groupBox2.Controls["txtLong" + i.ToString()].Text = "";
             }
             txtHQ_a.Text = "";
             txtHQ_b.Text = "";
