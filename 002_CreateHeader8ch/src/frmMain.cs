@@ -352,30 +352,30 @@ namespace CreateHeader8ch
                 strCols = strLine.Split(',');
 
                 int cmbIndex = 0;
-                int chkNo1 = 0;
+                int cnt = 0;
                 for (int i = 1; i <= 4; i++)
                 {
-                    // chkNo1 advances five times per channel, reading columns 0-19. A non-number
+                    // cnt advances five times per channel, reading columns 0-19. A non-number
                     // type column throws and jumps to the catch.
-                    cmbIndex = int.Parse(strCols[chkNo1++]);
+                    cmbIndex = int.Parse(strCols[cnt++]);
                     ((ComboBox)grpUnit1.Controls["cmbType" + i.ToString()]).SelectedIndex = cmbIndex;
-                    grpUnit1.Controls["txtModel" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit1.Controls["txtEL" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit1.Controls["txtA" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit1.Controls["txtB" + i.ToString()].Text = strCols[chkNo1++];
+                    grpUnit1.Controls["txtModel" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit1.Controls["txtEL" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit1.Controls["txtA" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit1.Controls["txtB" + i.ToString()].Text = strCols[cnt++];
                 }
                 //設定情報2
                 strLine = sr.ReadLine();
                 strCols = strLine.Split(',');
-                chkNo1 = 0;
+                cnt = 0;
                 for (int i = 5; i <= 8; i++)
                 {
-                    cmbIndex = int.Parse(strCols[chkNo1++]);
+                    cmbIndex = int.Parse(strCols[cnt++]);
                     ((ComboBox)grpUnit2.Controls["cmbType" + i.ToString()]).SelectedIndex = cmbIndex;
-                    grpUnit2.Controls["txtModel" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit2.Controls["txtEL" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit2.Controls["txtA" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit2.Controls["txtB" + i.ToString()].Text = strCols[chkNo1++];
+                    grpUnit2.Controls["txtModel" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit2.Controls["txtEL" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit2.Controls["txtA" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit2.Controls["txtB" + i.ToString()].Text = strCols[cnt++];
                 }
             }
             catch
@@ -422,28 +422,28 @@ namespace CreateHeader8ch
                 strCols = strLine.Split(',');
 
                 int cmbIndex = 0;
-                int chkNo1 = 0;
+                int cnt = 0;
                 for (int i = 1; i <= 4; i++)
                 {
-                    cmbIndex = int.Parse(strCols[chkNo1++]);
+                    cmbIndex = int.Parse(strCols[cnt++]);
                     ((ComboBox)grpUnit1.Controls["cmbType" + i.ToString()]).SelectedIndex = cmbIndex;
-                    grpUnit1.Controls["txtModel" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit1.Controls["txtEL" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit1.Controls["txtA" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit1.Controls["txtB" + i.ToString()].Text = strCols[chkNo1++];
+                    grpUnit1.Controls["txtModel" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit1.Controls["txtEL" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit1.Controls["txtA" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit1.Controls["txtB" + i.ToString()].Text = strCols[cnt++];
                 }
                 //設定情報2
                 strLine = sr.ReadLine();
                 strCols = strLine.Split(',');
-                chkNo1 = 0;
+                cnt = 0;
                 for (int i = 5; i <= 8; i++)
                 {
-                    cmbIndex = int.Parse(strCols[chkNo1++]);
+                    cmbIndex = int.Parse(strCols[cnt++]);
                     ((ComboBox)grpUnit2.Controls["cmbType" + i.ToString()]).SelectedIndex = cmbIndex;
-                    grpUnit2.Controls["txtModel" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit2.Controls["txtEL" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit2.Controls["txtA" + i.ToString()].Text = strCols[chkNo1++];
-                    grpUnit2.Controls["txtB" + i.ToString()].Text = strCols[chkNo1++];
+                    grpUnit2.Controls["txtModel" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit2.Controls["txtEL" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit2.Controls["txtA" + i.ToString()].Text = strCols[cnt++];
+                    grpUnit2.Controls["txtB" + i.ToString()].Text = strCols[cnt++];
                 }
             }
             catch
@@ -658,10 +658,10 @@ namespace CreateHeader8ch
         private void txtUnit_MouseEnter(object sender, EventArgs e)
         {
             var ctname = ((Control)sender).Name;
-            // For example, "txtEL5" gives unitName "5" and ctname "EL". This relies on a
+            // For example, "txtEL5" gives channel no "5" and ctname "EL". This relies on a
             // single-digit channel number at the end of the name.
             ctname = ctname.Replace("txt", "");
-            var unitName = ctname.Substring(ctname.Length - 1, 1);
+            var no = ctname.Substring(ctname.Length - 1, 1);
             ctname = ctname.Substring(0, ctname.Length - 1);
             var cmbVal = "";
 
@@ -670,14 +670,13 @@ namespace CreateHeader8ch
 
             try
             {
-                // For channels 5-8 the lookup in grpUnit1 returns null, and the cast then throws.
-                // The catch takes the value from grpUnit2 instead.
-                int chkNo1 = ((ComboBox)grpUnit1.Controls["cmbType" + unitName]).SelectedIndex;
-                cmbVal = chkNo1.ToString();
+                // For channels 5-8 the lookup in grpUnit1 returns null, and reading SelectedIndex
+                // then throws. The catch takes the value from grpUnit2 instead.
+                cmbVal = ((ComboBox)grpUnit1.Controls["cmbType" + no]).SelectedIndex.ToString();
             }
             catch
             {
-                cmbVal = ((ComboBox)grpUnit2.Controls["cmbType" + unitName]).SelectedIndex.ToString();
+                cmbVal = ((ComboBox)grpUnit2.Controls["cmbType" + no]).SelectedIndex.ToString();
             }
             foreach (string key in System.Configuration.ConfigurationManager.AppSettings.AllKeys)
             {
@@ -688,14 +687,14 @@ namespace CreateHeader8ch
                     strMsg = System.Configuration.ConfigurationManager.AppSettings[ctname];
                     // $no$ is replaced with the channel number 1-8, not the position inside the
                     // unit.
-                    strMsg = strMsg.Replace("$no$", unitName);
+                    strMsg = strMsg.Replace("$no$", no);
                     break;
                 }
                 else if (key.IndexOf(ctname) >= 0)
                 {
                     // A channel whose type is unset, as after a failed read, has no such key.
                     strMsg = System.Configuration.ConfigurationManager.AppSettings[ctname + "_" + cmbVal] ?? "";
-                    strMsg = strMsg.Replace("$no$", unitName);
+                    strMsg = strMsg.Replace("$no$", no);
                     strMsg2 = System.Configuration.ConfigurationManager.AppSettings["AB_" + cmbVal];
                 }
             }
